@@ -5,7 +5,11 @@ namespace QuadeNo
     internal sealed partial class Globals
     {
         
+        private static ThisAddIn _ThisAddIn;
+        
         private static Microsoft.Office.Tools.Outlook.Factory _factory;
+        
+        private static ThisRibbonCollection _ThisRibbonCollection;
         
         private static ThisFormRegionCollection _ThisFormRegionCollection;
         
@@ -73,42 +77,6 @@ namespace QuadeNo
                 }
                 return _ThisFormRegionCollection;
             }
-        }
-    }
-    
-    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    internal sealed class ThisFormRegionCollection : Microsoft.Office.Tools.Outlook.FormRegionCollectionBase
-    {
-        
-        public ThisFormRegionCollection(System.Collections.Generic.IList<Microsoft.Office.Tools.Outlook.IFormRegion> list) : 
-                base(list)
-        {
-        }
-        
-        internal WindowFormRegionCollection this[Microsoft.Office.Interop.Outlook.Explorer explorer]
-        {
-            get
-            {
-                return ((WindowFormRegionCollection)(Globals.ThisAddIn.GetFormRegions(explorer, typeof(WindowFormRegionCollection))));
-            }
-        }
-        
-        internal WindowFormRegionCollection this[Microsoft.Office.Interop.Outlook.Inspector inspector]
-        {
-            get
-            {
-                return ((WindowFormRegionCollection)(Globals.ThisAddIn.GetFormRegions(inspector, typeof(WindowFormRegionCollection))));
-            }
-        }
-    }
-    
-    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    internal sealed class WindowFormRegionCollection : Microsoft.Office.Tools.Outlook.FormRegionCollectionBase
-    {
-        
-        public WindowFormRegionCollection(System.Collections.Generic.IList<Microsoft.Office.Tools.Outlook.IFormRegion> list) : 
-                base(list)
-        {
         }
     }
 }
