@@ -14,6 +14,7 @@ namespace QuadeNo
             {
                 RegistryKey rk = Registry.CurrentUser.CreateSubKey("SOFTWARE\\Branevia");
                 _suspended = Convert.ToBoolean(rk.GetValue("Service"));
+                rk.Close();
                 return _suspended;
             }
 
@@ -22,6 +23,7 @@ namespace QuadeNo
                 _suspended = value;
                 RegistryKey rk = Registry.CurrentUser.CreateSubKey("SOFTWARE\\Branevia");
                 rk.SetValue("Service", _suspended);
+                rk.Close();
             }
         }
 
@@ -46,6 +48,7 @@ namespace QuadeNo
                 rk.SetValue("AutoSync", Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(AutoSync)));
                 rk.SetValue("DisplayCandidate", Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(DisplayCandidate)));
                 rk.SetValue("ActivationDate", DateTime.Now.ToShortDateString());
+                rk.Close();
                 return true;
             }
             catch (Exception ex)
@@ -78,6 +81,10 @@ namespace QuadeNo
                 MessageBox.Show(ex.Message);
                 return false;
             }
+            finally
+            {
+                rk.Close();
+            }
         }
 
         public bool DisplayCandidate(string Display = null)
@@ -102,6 +109,10 @@ namespace QuadeNo
                 MessageBox.Show(ex.Message);
                 return false;
             }
+            finally
+            {
+                rk.Close();
+            }
         }
 
         /// <summary>
@@ -120,6 +131,10 @@ namespace QuadeNo
                 MessageBox.Show(ex.Message);
                 return "error";
             }
+            finally
+            {
+                rk.Close();
+            }
 
         }
         /// <summary>
@@ -134,7 +149,7 @@ namespace QuadeNo
             try
             {
                 UserDetails logUser = new UserDetails();
-                logUser.UserID = Convert.ToInt16(rk.GetValue("UserID"));
+                logUser.UserID = Convert.ToInt32(rk.GetValue("UserID"));
                 logUser.FirstName = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(rk.GetValue("FirstName").ToString()));
                 logUser.LastName = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(rk.GetValue("LastName").ToString()));
                 logUser.UserEmail = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(rk.GetValue("UserEmail").ToString()));
@@ -150,6 +165,10 @@ namespace QuadeNo
                 //check the error
                 MessageBox.Show(ex.Message);
                 return null;
+            }
+            finally
+            {
+                rk.Close();
             }
         }
     }

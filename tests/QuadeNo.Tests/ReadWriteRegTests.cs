@@ -17,11 +17,11 @@ namespace QuadeNo.Tests
         public void WrittenUserIsReadBackWhole()
         {
             Assert.True(store.Write(7, "Ann", "Lee", "ann@example.com", "ann", "pw1", "Active", "True", "False"));
-            Assert.True(store.Write(12, "Bo", "Ng", "bo@example.com", "bo", "pw2", "Trial", "False", "True"));
+            Assert.True(store.Write(40000, "Bo", "Ng", "bo@example.com", "bo", "pw2", "Trial", "False", "True"));
 
             UserDetails user = store.Read();
-            Assert.Equal(12, user.UserID);
-            Assert.Equal("12", store.UserID());
+            Assert.Equal(40000, user.UserID);
+            Assert.Equal("40000", store.UserID());
             Assert.Equal(new[] { "Bo", "Ng", "bo@example.com", "bo", "pw2", "Trial" },
                 new[] { user.FirstName, user.LastName, user.UserEmail, user.UserName, user.Password, user.Status });
             Assert.Equal(DateTime.Now.ToShortDateString(), user.ActivationDate);
