@@ -1,11 +1,7 @@
 namespace QuadeNo
 {
-    using Microsoft.Office.Core;
-    using Microsoft.Office.Interop.Outlook;
-    using Microsoft.Office.Tools.Outlook;
     using Microsoft.Office.Tools.Ribbon;
     using Outlook = Microsoft.Office.Interop.Outlook;
-    using Office = Microsoft.Office.Core;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Tools.Office.ProgrammingModel.dll", "14.0.0.0")]
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1,4 +1,4 @@
-// Stand-in for Outlook's interop types (Microsoft.Office.Interop.Outlook, Microsoft.Office.Core):
+// Stand-in for Outlook's interop types (Microsoft.Office.Interop.Outlook):
 // Outlook is not on this machine. An Explorer or Inspector is one Outlook window.
 namespace Microsoft.Office.Interop.Outlook
 {
@@ -7,14 +7,6 @@ namespace Microsoft.Office.Interop.Outlook
     }
 
     public class Inspector
-    {
-    }
-}
-
-namespace Microsoft.Office.Core
-{
-    // The add-in names this namespace with `using` only; Office's ribbon callbacks go through it.
-    public interface IRibbonExtensibility
     {
     }
 }
