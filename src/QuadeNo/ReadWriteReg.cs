@@ -116,7 +116,7 @@ namespace QuadeNo
         }
 
         /// <summary>
-        /// Get the use id
+        /// Get the user id
         /// </summary>
         public string UserID()
         {
